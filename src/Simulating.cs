@@ -31,6 +31,10 @@ namespace Genes3
         /// afterwards.
         /// </summary>
         int br0 = 0, br1 = 0, br2 = 0; // RECESIVNI, MELANIZANI, DOMINANTNI
+        /// <summary>
+        /// The one random sequence that every draw in CrossBreeding and KidDeveloperClick comes from.
+        /// </summary>
+        Random random = new Random();
         public Simulating()
         {
             InitializeComponent();
@@ -61,9 +65,8 @@ namespace Genes3
             // still be counted when the eye cross runs.
             br0 = 0; br1 = 0; br2 = 0;
             int a, b;
-            // Each call creates a new Random. Two instances made in quick succession on this
-            // framework can share a time-based seed.
-            Random rnd2 = new Random();
+            // The draws come from the form's one Random, so they continue one sequence.
+            Random rnd2 = random;
             // Each value is drawn from 0..mainbeleg inclusive, so it never exceeds its own
             // parent's value. A value of 0 always draws 0.
             a = rnd2.Next() % (mainbeleg1 + 1);
@@ -336,10 +339,9 @@ namespace Genes3
         {
 
             int rnd;
-            // rnd1 and rnd2 are created back to back, so they may share a seed and produce the
-            // same sequence.
-            Random rnd1 = new Random();
-            Random rnd2 = new Random();
+            // rnd1 and rnd2 both name the form's one Random, so every draw continues one sequence.
+            Random rnd1 = random;
+            Random rnd2 = random;
             CrossBreeding(mom.hair, dad.hair);
             // Each pair of CrossBreeding and Next(1, 5) draws one of four equally likely cases
             // (1..4), matching the four Combination calls that filled br2, br1 and br0. Example:
