@@ -65,12 +65,10 @@ namespace Genes3
             // still be counted when the eye cross runs.
             br0 = 0; br1 = 0; br2 = 0;
             int a, b;
-            // The draws come from the form's one Random, so they continue one sequence.
-            Random rnd2 = random;
             // Each value is drawn from 0..mainbeleg inclusive, so it never exceeds its own
             // parent's value. A value of 0 always draws 0.
-            a = rnd2.Next() % (mainbeleg1 + 1);
-            b = rnd2.Next() % (mainbeleg2 + 1);
+            a = random.Next() % (mainbeleg1 + 1);
+            b = random.Next() % (mainbeleg2 + 1);
             // Exactly four Combination calls are made, so br0 + br1 + br2 always ends at 4.
             // KidDeveloperClick relies on that total when it draws a number from 1 to 4.
             Combination(mainbeleg1, mainbeleg2);
@@ -339,20 +337,17 @@ namespace Genes3
         {
 
             int rnd;
-            // rnd1 and rnd2 both name the form's one Random, so every draw continues one sequence.
-            Random rnd1 = random;
-            Random rnd2 = random;
             CrossBreeding(mom.hair, dad.hair);
             // Each pair of CrossBreeding and Next(1, 5) draws one of four equally likely cases
             // (1..4), matching the four Combination calls that filled br2, br1 and br0. Example:
             // br2 = 3, br1 = 1 gives rnd 1..3 as value 2 and rnd 4 as value 1.
-            rnd = rnd1.Next(1, 5);
+            rnd = random.Next(1, 5);
             if (rnd <= br2) kid.hair = 2;
             else if (rnd <= br2 + br1)
             {
                 // Within the middle band the value is 2 when rnd3 is 86..100, 15 of 100 outcomes,
                 // and 1 otherwise.
-                int rnd3 = rnd2.Next(1, 100 + 1);
+                int rnd3 = random.Next(1, 100 + 1);
                 if (rnd3 > 85) kid.hair = 2;
                 else kid.hair = 1;
             }
@@ -360,7 +355,7 @@ namespace Genes3
             {
                 // In the last band rnd3 of 1..4 gives 2 (4 of 100), 5..9 gives 1 (5 of 100) and
                 // 10..100 gives 0 (91 of 100).
-                int rnd3 = rnd2.Next(1, 100 + 1);
+                int rnd3 = random.Next(1, 100 + 1);
                 if (rnd3 < 5) kid.hair = 2;
                 else if (rnd3 >= 5 && rnd3 <= 9) kid.hair = 1;
                 else kid.hair = 0;
@@ -368,11 +363,11 @@ namespace Genes3
             // This must come after the hair result is used, because CrossBreeding overwrites the
             // br counters.
             CrossBreeding(mom.eyes, dad.eyes);
-            rnd = rnd1.Next(1, 5);
+            rnd = random.Next(1, 5);
             if (rnd <= br2) kid.eyes = 2;
             else if (rnd <= br2 + br1)
             {
-                int rnd3 = rnd2.Next(1, 100 + 1);
+                int rnd3 = random.Next(1, 100 + 1);
                 if (rnd3 > 85) kid.eyes = 2;                
                 else kid.eyes = 1;
             }
